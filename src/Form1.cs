@@ -9,7 +9,7 @@ namespace pocket1
 
         public static void Main()
         {
-            Application.Run((Form)new Form1());
+            Application.Run(new Form1());
         }
 
         internal virtual MainMenu MainMenu1
